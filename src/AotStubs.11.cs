@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// keeping them from being stripped.
     /// </summary>
     [Preserve()]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Running this would dereference nulls; the code only has to compile so the referenced

@@ -6,8 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
 #if VISUAL_SCRIPTING_HAS_STRING_NORMALIZATION
 #endif
 
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		[Preserve]
 		public static void Naninovel_UI_ScrollOnFocus_op_Equality()
