@@ -1,0 +1,1 @@
+Linker.List(typeof(Unity.VisualScripting.Generated.Aot.AotStubs), Console.Out);
