@@ -222,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Naninovel_EngineVersion_op_Inequality() { var a = default(Object); var b = default(Object); var r = a != b; var invoker = new StaticFunctionInvoker<Object, Object, Boolean>(null); invoker.Invoke(null, a, b); invoker.Invoke(null); }
         /// <summary>
-        /// RuntimeBehaviour has only the truth-test stub in this class. Equality and inequality are
+        /// RuntimeBehaviour has only the truth-test stub in this file. Equality and inequality are
         /// kept only where a stub for them exists.
         /// </summary>
         [Preserve]

@@ -53,8 +53,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         //System.Boolean Naninovel.RuntimeInitializer.op_Implicit(UnityEngine.Object)
         [UnityEngine.Scripting.Preserve]
         public static void Naninovel_RuntimeInitializer_op_Implicit() {
-            // There is no RuntimeBehaviour counterpart to this conversion stub. Each type gets
-            // only the operators its signature comment lists.
+            // RuntimeBehaviour's counterpart to this conversion stub is in AotStubs.3.cs. Each type
+            // gets only the operators its signature comment lists.
             UnityEngine.Object arg0 = null;
             // This cast uses UnityEngine.Object's implicit bool conversion. It returns false for a
             // null reference and also for an object Unity has already destroyed, which a plain
@@ -219,7 +219,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Naninovel_ManagedTextProvider_op_Equality() {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            // Comparing a live provider with null through this operator gives false once that
+            // Comparing a live provider with null through this operator gives true once that
             // provider has been destroyed, matching the bool conversion.
             bool result = arg0 == arg1;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
